@@ -26,8 +26,7 @@ namespace MazeGame.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((resourceMan == null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("MazeGame.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("MazeGame.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
